@@ -1,0 +1,32 @@
+using System.Linq;
+using System.Windows.Forms;
+
+namespace SolvoRio.Library_Resources
+{
+	/// <summary>
+	/// How a screen is opened in the main form.
+	/// </summary>
+	public enum WinForm_Style
+	{
+		TabForm
+	}
+
+	public static class Win_Form
+	{
+		/// <summary>
+		/// Opens the screen inside a new tab page of the main form's TabControl and selects it.
+		/// </summary>
+		public static void Open_TabForm(Form frmMain, string caption, ref Form form, WinForm_Style style)
+		{
+			TabControl tabControl = frmMain.Controls.OfType<TabControl>().First();
+			TabPage tabPage = new TabPage(caption);
+			form.TopLevel = false;
+			form.FormBorderStyle = FormBorderStyle.None;
+			form.Dock = DockStyle.Fill;
+			tabPage.Controls.Add(form);
+			tabControl.TabPages.Add(tabPage);
+			tabControl.SelectedTab = tabPage;
+			form.Show();
+		}
+	}
+}

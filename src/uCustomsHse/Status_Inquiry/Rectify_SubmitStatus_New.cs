@@ -1,0 +1,15 @@
+using System.Windows.Forms;
+
+namespace SolvoRio.uCustomsHse.Status_Inquiry
+{
+	/// <summary>
+	/// Inquiry screen opened by a menu entry; it leaves initView as given, so it always opens.
+	/// </summary>
+	public class Rectify_SubmitStatus_New : Form
+	{
+		public Rectify_SubmitStatus_New(ref bool initView)
+		{
+			Text = "Rectify_SubmitStatus_New";
+		}
+	}
+}
