@@ -46,9 +46,13 @@ namespace DevExpress.XtraSplashScreen
 			Default = new SplashScreenManager(waitForm);
 		}
 
+		/// <summary>
+		/// The wait form runs on the caller's thread here, so it is painted now, before the caller's slow work.
+		/// </summary>
 		public void SetWaitFormDescription(string description)
 		{
 			waitForm.SetDescription(description);
+			Application.DoEvents();
 		}
 
 		public static void CloseForm(bool throwExceptionIfAlreadyClosed)

@@ -21,13 +21,9 @@ namespace SolvoRio.RA_Resources
 			Controls.Add(labelDescription);
 		}
 
-		/// <summary>
-		/// Paints the text at once, since the screen is built on the same thread right after.
-		/// </summary>
 		public override void SetDescription(string description)
 		{
 			labelDescription.Text = description;
-			Application.DoEvents();
 		}
 	}
 }
