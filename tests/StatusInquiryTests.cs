@@ -57,5 +57,15 @@ namespace Tests
 			Assert.Throws<InvalidCastException>(() => SolvoRio.RA_Menu.uCustomsHse.Status_Inquiry.Submit_Status("frmMain"));
 			Assert.Null(SplashScreenManager.Default);
 		}
+
+		[Fact]
+		public void EntryWhoseTabFailsToOpenStillClosesTheWaitForm()
+		{
+			using (Form form = new Form())
+			{
+				Assert.Throws<InvalidOperationException>(() => SolvoRio.RA_Menu.EMS_House.Status_Inquiry.Error_Status(form));
+				Assert.Null(SplashScreenManager.Default);
+			}
+		}
 	}
 }

@@ -19,13 +19,19 @@ namespace SolvoRio.RA_Menu.EMS_House
 			SplashScreenManager.ShowForm(form, typeof(WaitForm1), true, true, false);
 			SplashScreenManager.Default.SetWaitFormDescription("Opening  House Submit Status ");
 			bool initView = true;
-			Form form2 = new SolvoRio.uCustomsHse.House_Inquiry.House_SubmitStatus(ref initView);
-			bool flag = initView;
-			if (flag)
+			try
 			{
-				Win_Form.Open_TabForm(form, " House Submit Status ", ref form2, WinForm_Style.TabForm);
+				Form form2 = new SolvoRio.uCustomsHse.House_Inquiry.House_SubmitStatus(ref initView);
+				bool flag = initView;
+				if (flag)
+				{
+					Win_Form.Open_TabForm(form, " House Submit Status ", ref form2, WinForm_Style.TabForm);
+				}
 			}
-			SplashScreenManager.CloseForm(false);
+			finally
+			{
+				SplashScreenManager.CloseForm(false);
+			}
 		}
 
 		/// <summary>
@@ -37,13 +43,19 @@ namespace SolvoRio.RA_Menu.EMS_House
 			SplashScreenManager.ShowForm(form, typeof(WaitForm1), true, true, false);
 			SplashScreenManager.Default.SetWaitFormDescription("Opening  Hse Status By Journey ");
 			bool initView = true;
-			Form form2 = new SolvoRio.uCustomsHse.Status_Inquiry.Submit_BySCN(ref initView);
-			bool flag = initView;
-			if (flag)
+			try
 			{
-				Win_Form.Open_TabForm(form, " Hse Status By Journey ", ref form2, WinForm_Style.TabForm);
+				Form form2 = new SolvoRio.uCustomsHse.Status_Inquiry.Submit_BySCN(ref initView);
+				bool flag = initView;
+				if (flag)
+				{
+					Win_Form.Open_TabForm(form, " Hse Status By Journey ", ref form2, WinForm_Style.TabForm);
+				}
 			}
-			SplashScreenManager.CloseForm(false);
+			finally
+			{
+				SplashScreenManager.CloseForm(false);
+			}
 		}
 
 		public static void RectifyHouse_Status(object frmMain)
@@ -52,15 +64,21 @@ namespace SolvoRio.RA_Menu.EMS_House
 			SplashScreenManager.ShowForm(form, typeof(WaitForm1), true, true, false);
 			SplashScreenManager.Default.SetWaitFormDescription("Opening  Rectify House Status ");
 			bool initView = true;
-			// RectifyHouse_Status and RectifyTrx_Status use different screen classes but the same
-			// wait text and tab caption.
-			Form form2 = new SolvoRio.uCustomsHse.Status_Inquiry.Rectify_SubmitStatus(ref initView);
-			bool flag = initView;
-			if (flag)
+			try
 			{
-				Win_Form.Open_TabForm(form, " Rectify House Status ", ref form2, WinForm_Style.TabForm);
+				// RectifyHouse_Status and RectifyTrx_Status use different screen classes but the same
+				// wait text and tab caption.
+				Form form2 = new SolvoRio.uCustomsHse.Status_Inquiry.Rectify_SubmitStatus(ref initView);
+				bool flag = initView;
+				if (flag)
+				{
+					Win_Form.Open_TabForm(form, " Rectify House Status ", ref form2, WinForm_Style.TabForm);
+				}
 			}
-			SplashScreenManager.CloseForm(false);
+			finally
+			{
+				SplashScreenManager.CloseForm(false);
+			}
 		}
 
 		public static void Error_Status(object frmMain)
@@ -69,15 +87,19 @@ namespace SolvoRio.RA_Menu.EMS_House
 			SplashScreenManager.ShowForm(form, typeof(WaitForm1), true, true, false);
 			SplashScreenManager.Default.SetWaitFormDescription("Opening  House Submit Status ");
 			bool initView = true;
-			Form form2 = new SolvoRio.uCustomsHse.House_Inquiry.Error_Status(ref initView);
-			bool flag = initView;
-			if (flag)
+			try
 			{
-				Win_Form.Open_TabForm(form, " House Submit Status ", ref form2, WinForm_Style.TabForm);
+				Form form2 = new SolvoRio.uCustomsHse.House_Inquiry.Error_Status(ref initView);
+				bool flag = initView;
+				if (flag)
+				{
+					Win_Form.Open_TabForm(form, " House Submit Status ", ref form2, WinForm_Style.TabForm);
+				}
 			}
-			// Closing here rather than in a finally means an exception from the screen constructor
-			// or Open_TabForm skips this call.
-			SplashScreenManager.CloseForm(false);
+			finally
+			{
+				SplashScreenManager.CloseForm(false);
+			}
 		}
 
 		public static void RectifyTrx_Status(object frmMain)
@@ -86,13 +108,19 @@ namespace SolvoRio.RA_Menu.EMS_House
 			SplashScreenManager.ShowForm(form, typeof(WaitForm1), true, true, false);
 			SplashScreenManager.Default.SetWaitFormDescription("Opening  Rectify House Status ");
 			bool initView = true;
-			Form form2 = new SolvoRio.uCustomsHse.Status_Inquiry.Rectify_SubmitStatus_New(ref initView);
-			bool flag = initView;
-			if (flag)
+			try
 			{
-				Win_Form.Open_TabForm(form, " Rectify House Status ", ref form2, WinForm_Style.TabForm);
+				Form form2 = new SolvoRio.uCustomsHse.Status_Inquiry.Rectify_SubmitStatus_New(ref initView);
+				bool flag = initView;
+				if (flag)
+				{
+					Win_Form.Open_TabForm(form, " Rectify House Status ", ref form2, WinForm_Style.TabForm);
+				}
 			}
-			SplashScreenManager.CloseForm(false);
+			finally
+			{
+				SplashScreenManager.CloseForm(false);
+			}
 		}
 	}
 }

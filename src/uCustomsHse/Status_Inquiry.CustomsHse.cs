@@ -19,17 +19,23 @@ namespace SolvoRio.RA_Menu.uCustomsHse
 			SplashScreenManager.ShowForm(form, typeof(WaitForm1), true, true, false);
 			SplashScreenManager.Default.SetWaitFormDescription("Opening  House Submit Status ");
 			bool initView = true;
-			// The constructor clears initView through ref when the screen should not be opened;
-			// the tab is added only if it stays true.
-			Form form2 = new SolvoRio.uCustomsHse.House_Inquiry.House_SubmitStatus(ref initView);
-			bool flag = initView;
-			if (flag)
+			try
 			{
-				Win_Form.Open_TabForm(form, " House Submit Status ", ref form2, WinForm_Style.TabForm);
+				// The constructor clears initView through ref when the screen should not be opened;
+				// the tab is added only if it stays true.
+				Form form2 = new SolvoRio.uCustomsHse.House_Inquiry.House_SubmitStatus(ref initView);
+				bool flag = initView;
+				if (flag)
+				{
+					Win_Form.Open_TabForm(form, " House Submit Status ", ref form2, WinForm_Style.TabForm);
+				}
 			}
-			// Runs whether or not the tab opened, so the wait form is always closed once
-			// construction returns normally.
-			SplashScreenManager.CloseForm(false);
+			finally
+			{
+				// Runs whether or not the tab opened, so the wait form is always closed, even when
+				// the screen constructor or Open_TabForm throws.
+				SplashScreenManager.CloseForm(false);
+			}
 		}
 
 		public static void Cancel_House(object frmMain)
@@ -38,13 +44,19 @@ namespace SolvoRio.RA_Menu.uCustomsHse
 			SplashScreenManager.ShowForm(form, typeof(WaitForm1), true, true, false);
 			SplashScreenManager.Default.SetWaitFormDescription("Opening  Cancel House Status ");
 			bool initView = true;
-			Form form2 = new SolvoRio.uCustomsHse.Status_Inquiry.Rectify_SubmitStatus(ref initView);
-			bool flag = initView;
-			if (flag)
+			try
 			{
-				Win_Form.Open_TabForm(form, " Cancel House Status ", ref form2, WinForm_Style.TabForm);
+				Form form2 = new SolvoRio.uCustomsHse.Status_Inquiry.Rectify_SubmitStatus(ref initView);
+				bool flag = initView;
+				if (flag)
+				{
+					Win_Form.Open_TabForm(form, " Cancel House Status ", ref form2, WinForm_Style.TabForm);
+				}
 			}
-			SplashScreenManager.CloseForm(false);
+			finally
+			{
+				SplashScreenManager.CloseForm(false);
+			}
 		}
 
 		public static void Error_Status(object frmMain)
@@ -53,13 +65,19 @@ namespace SolvoRio.RA_Menu.uCustomsHse
 			SplashScreenManager.ShowForm(form, typeof(WaitForm1), true, true, false);
 			SplashScreenManager.Default.SetWaitFormDescription("Opening  House Submit Status ");
 			bool initView = true;
-			Form form2 = new SolvoRio.uCustomsHse.House_Inquiry.Error_Status(ref initView);
-			bool flag = initView;
-			if (flag)
+			try
 			{
-				Win_Form.Open_TabForm(form, " House Submit Status ", ref form2, WinForm_Style.TabForm);
+				Form form2 = new SolvoRio.uCustomsHse.House_Inquiry.Error_Status(ref initView);
+				bool flag = initView;
+				if (flag)
+				{
+					Win_Form.Open_TabForm(form, " House Submit Status ", ref form2, WinForm_Style.TabForm);
+				}
 			}
-			SplashScreenManager.CloseForm(false);
+			finally
+			{
+				SplashScreenManager.CloseForm(false);
+			}
 		}
 	}
 }
