@@ -22,8 +22,7 @@ namespace SolvoRio.RA_Menu.EMS_House
 			try
 			{
 				Form form2 = new SolvoRio.uCustomsHse.House_Inquiry.House_SubmitStatus(ref initView);
-				bool flag = initView;
-				if (flag)
+				if (initView)
 				{
 					Win_Form.Open_TabForm(form, " House Submit Status ", ref form2, WinForm_Style.TabForm);
 				}
@@ -46,8 +45,7 @@ namespace SolvoRio.RA_Menu.EMS_House
 			try
 			{
 				Form form2 = new SolvoRio.uCustomsHse.Status_Inquiry.Submit_BySCN(ref initView);
-				bool flag = initView;
-				if (flag)
+				if (initView)
 				{
 					Win_Form.Open_TabForm(form, " Hse Status By Journey ", ref form2, WinForm_Style.TabForm);
 				}
@@ -69,8 +67,7 @@ namespace SolvoRio.RA_Menu.EMS_House
 				// RectifyHouse_Status and RectifyTrx_Status use different screen classes but the same
 				// wait text and tab caption.
 				Form form2 = new SolvoRio.uCustomsHse.Status_Inquiry.Rectify_SubmitStatus(ref initView);
-				bool flag = initView;
-				if (flag)
+				if (initView)
 				{
 					Win_Form.Open_TabForm(form, " Rectify House Status ", ref form2, WinForm_Style.TabForm);
 				}
@@ -90,8 +87,7 @@ namespace SolvoRio.RA_Menu.EMS_House
 			try
 			{
 				Form form2 = new SolvoRio.uCustomsHse.House_Inquiry.Error_Status(ref initView);
-				bool flag = initView;
-				if (flag)
+				if (initView)
 				{
 					Win_Form.Open_TabForm(form, " House Submit Status ", ref form2, WinForm_Style.TabForm);
 				}
@@ -111,8 +107,7 @@ namespace SolvoRio.RA_Menu.EMS_House
 			try
 			{
 				Form form2 = new SolvoRio.uCustomsHse.Status_Inquiry.Rectify_SubmitStatus_New(ref initView);
-				bool flag = initView;
-				if (flag)
+				if (initView)
 				{
 					Win_Form.Open_TabForm(form, " Rectify House Status ", ref form2, WinForm_Style.TabForm);
 				}

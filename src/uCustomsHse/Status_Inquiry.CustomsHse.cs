@@ -24,8 +24,7 @@ namespace SolvoRio.RA_Menu.uCustomsHse
 				// The constructor clears initView through ref when the screen should not be opened;
 				// the tab is added only if it stays true.
 				Form form2 = new SolvoRio.uCustomsHse.House_Inquiry.House_SubmitStatus(ref initView);
-				bool flag = initView;
-				if (flag)
+				if (initView)
 				{
 					Win_Form.Open_TabForm(form, " House Submit Status ", ref form2, WinForm_Style.TabForm);
 				}
@@ -47,8 +46,7 @@ namespace SolvoRio.RA_Menu.uCustomsHse
 			try
 			{
 				Form form2 = new SolvoRio.uCustomsHse.Status_Inquiry.Rectify_SubmitStatus(ref initView);
-				bool flag = initView;
-				if (flag)
+				if (initView)
 				{
 					Win_Form.Open_TabForm(form, " Cancel House Status ", ref form2, WinForm_Style.TabForm);
 				}
@@ -68,8 +66,7 @@ namespace SolvoRio.RA_Menu.uCustomsHse
 			try
 			{
 				Form form2 = new SolvoRio.uCustomsHse.House_Inquiry.Error_Status(ref initView);
-				bool flag = initView;
-				if (flag)
+				if (initView)
 				{
 					Win_Form.Open_TabForm(form, " House Submit Status ", ref form2, WinForm_Style.TabForm);
 				}
