@@ -21,10 +21,10 @@ namespace SolvoRio.RA_Menu.EMS_House
 			bool initView = true;
 			try
 			{
-				Form form2 = new SolvoRio.uCustomsHse.House_Inquiry.House_SubmitStatus(ref initView);
+				Form screen = new SolvoRio.uCustomsHse.House_Inquiry.House_SubmitStatus(ref initView);
 				if (initView)
 				{
-					Win_Form.Open_TabForm(form, " House Submit Status ", ref form2, WinForm_Style.TabForm);
+					Win_Form.Open_TabForm(form, " House Submit Status ", ref screen, WinForm_Style.TabForm);
 				}
 			}
 			finally
@@ -44,10 +44,10 @@ namespace SolvoRio.RA_Menu.EMS_House
 			bool initView = true;
 			try
 			{
-				Form form2 = new SolvoRio.uCustomsHse.Status_Inquiry.Submit_BySCN(ref initView);
+				Form screen = new SolvoRio.uCustomsHse.Status_Inquiry.Submit_BySCN(ref initView);
 				if (initView)
 				{
-					Win_Form.Open_TabForm(form, " Hse Status By Journey ", ref form2, WinForm_Style.TabForm);
+					Win_Form.Open_TabForm(form, " Hse Status By Journey ", ref screen, WinForm_Style.TabForm);
 				}
 			}
 			finally
@@ -66,10 +66,10 @@ namespace SolvoRio.RA_Menu.EMS_House
 			{
 				// RectifyHouse_Status and RectifyTrx_Status use different screen classes but the same
 				// wait text and tab caption.
-				Form form2 = new SolvoRio.uCustomsHse.Status_Inquiry.Rectify_SubmitStatus(ref initView);
+				Form screen = new SolvoRio.uCustomsHse.Status_Inquiry.Rectify_SubmitStatus(ref initView);
 				if (initView)
 				{
-					Win_Form.Open_TabForm(form, " Rectify House Status ", ref form2, WinForm_Style.TabForm);
+					Win_Form.Open_TabForm(form, " Rectify House Status ", ref screen, WinForm_Style.TabForm);
 				}
 			}
 			finally
@@ -86,10 +86,10 @@ namespace SolvoRio.RA_Menu.EMS_House
 			bool initView = true;
 			try
 			{
-				Form form2 = new SolvoRio.uCustomsHse.House_Inquiry.Error_Status(ref initView);
+				Form screen = new SolvoRio.uCustomsHse.House_Inquiry.Error_Status(ref initView);
 				if (initView)
 				{
-					Win_Form.Open_TabForm(form, " House Submit Status ", ref form2, WinForm_Style.TabForm);
+					Win_Form.Open_TabForm(form, " House Submit Status ", ref screen, WinForm_Style.TabForm);
 				}
 			}
 			finally
@@ -106,10 +106,10 @@ namespace SolvoRio.RA_Menu.EMS_House
 			bool initView = true;
 			try
 			{
-				Form form2 = new SolvoRio.uCustomsHse.Status_Inquiry.Rectify_SubmitStatus_New(ref initView);
+				Form screen = new SolvoRio.uCustomsHse.Status_Inquiry.Rectify_SubmitStatus_New(ref initView);
 				if (initView)
 				{
-					Win_Form.Open_TabForm(form, " Rectify House Status ", ref form2, WinForm_Style.TabForm);
+					Win_Form.Open_TabForm(form, " Rectify House Status ", ref screen, WinForm_Style.TabForm);
 				}
 			}
 			finally

@@ -16,17 +16,17 @@ namespace SolvoRio.Library_Resources
 		/// <summary>
 		/// Opens the screen inside a new tab page of the main form's TabControl and selects it.
 		/// </summary>
-		public static void Open_TabForm(Form frmMain, string caption, ref Form form, WinForm_Style style)
+		public static void Open_TabForm(Form frmMain, string caption, ref Form screen, WinForm_Style style)
 		{
 			TabControl tabControl = frmMain.Controls.OfType<TabControl>().First();
 			TabPage tabPage = new TabPage(caption);
-			form.TopLevel = false;
-			form.FormBorderStyle = FormBorderStyle.None;
-			form.Dock = DockStyle.Fill;
-			tabPage.Controls.Add(form);
+			screen.TopLevel = false;
+			screen.FormBorderStyle = FormBorderStyle.None;
+			screen.Dock = DockStyle.Fill;
+			tabPage.Controls.Add(screen);
 			tabControl.TabPages.Add(tabPage);
 			tabControl.SelectedTab = tabPage;
-			form.Show();
+			screen.Show();
 		}
 	}
 }

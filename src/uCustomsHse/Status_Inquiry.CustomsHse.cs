@@ -23,10 +23,10 @@ namespace SolvoRio.RA_Menu.uCustomsHse
 			{
 				// The constructor clears initView through ref when the screen should not be opened;
 				// the tab is added only if it stays true.
-				Form form2 = new SolvoRio.uCustomsHse.House_Inquiry.House_SubmitStatus(ref initView);
+				Form screen = new SolvoRio.uCustomsHse.House_Inquiry.House_SubmitStatus(ref initView);
 				if (initView)
 				{
-					Win_Form.Open_TabForm(form, " House Submit Status ", ref form2, WinForm_Style.TabForm);
+					Win_Form.Open_TabForm(form, " House Submit Status ", ref screen, WinForm_Style.TabForm);
 				}
 			}
 			finally
@@ -45,10 +45,10 @@ namespace SolvoRio.RA_Menu.uCustomsHse
 			bool initView = true;
 			try
 			{
-				Form form2 = new SolvoRio.uCustomsHse.Status_Inquiry.Rectify_SubmitStatus(ref initView);
+				Form screen = new SolvoRio.uCustomsHse.Status_Inquiry.Rectify_SubmitStatus(ref initView);
 				if (initView)
 				{
-					Win_Form.Open_TabForm(form, " Cancel House Status ", ref form2, WinForm_Style.TabForm);
+					Win_Form.Open_TabForm(form, " Cancel House Status ", ref screen, WinForm_Style.TabForm);
 				}
 			}
 			finally
@@ -65,10 +65,10 @@ namespace SolvoRio.RA_Menu.uCustomsHse
 			bool initView = true;
 			try
 			{
-				Form form2 = new SolvoRio.uCustomsHse.House_Inquiry.Error_Status(ref initView);
+				Form screen = new SolvoRio.uCustomsHse.House_Inquiry.Error_Status(ref initView);
 				if (initView)
 				{
-					Win_Form.Open_TabForm(form, " House Submit Status ", ref form2, WinForm_Style.TabForm);
+					Win_Form.Open_TabForm(form, " House Submit Status ", ref screen, WinForm_Style.TabForm);
 				}
 			}
 			finally
